@@ -1,0 +1,49 @@
+using System;
+using System.Data;
+using System.Windows;
+using System.Windows.Controls;
+using MultiUpload.ServiceReference1;
+
+namespace MultiUpload.UserControls
+{
+    public class User
+    {
+        public String UID { get; set; }
+        public String Username { get; set; }
+    }
+    public partial class ElasticUpload : UserControl
+    {
+        RalbeRioJSONWSSoapClient obj = new RalbeRioJSONWSSoapClient();
+
+        public ElasticUpload()
+        {
+            InitializeComponent();
+
+
+        }
+
+
+
+        private void UserControl_Loaded(object sender, RoutedEventArgs e)
+        {
+            DataTable users = obj.GetAllUsers();
+            ComboBoxZone.ItemsSource = users.DefaultView;
+            ComboBoxZone.DisplayMemberPath = users.Columns["Name"].ToString();
+            ComboBoxZone.SelectedValuePath = users.Columns["UID"].ToString();
+        }
+        private void btnElasticUpload_Click(object sender, RoutedEventArgs e)
+        {
+            try
+            {
+
+                obj.GetArchiveForBatchUpload(ComboBoxZone.SelectedValue.ToString());
+             
+
+            }
+            catch (Exception ex)
+            {
+                string t = ex.Message;
+            }
+        }
+    }
+}
