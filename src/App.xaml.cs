@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace MultiUpload
+{
+    public partial class App : Application
+    {
+    }
+}
