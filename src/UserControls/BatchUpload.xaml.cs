@@ -533,7 +533,7 @@ namespace MultiUpload.UserControls
             {
                 // On a critical error the error is logged and the application stops
                 WriteWindowServiceLog(0, 0, "", Action.UnknownException.ToString(), 0, "", ex.Message);
-                System.Windows.Forms.Application.Exit();
+                Application.Current.Shutdown();
             }
         }
 
