@@ -75,8 +75,8 @@ namespace MultiUpload.UserControls
                                     continue;
                                 Helper.GetFileNameByFolder(item, textbox_queue);
                                 _fileCount = Helper.fileCount;
-                                Helper.fileCount = 1;
                             }
+                            Helper.fileCount = 1;
                         }
                     }
                     _fileSuccessCount = 1;
