@@ -203,9 +203,9 @@ namespace MultiUpload.UserControls
                                     }
                                     catch (Exception ex)
                                     {
-
+                                        DisplayTextBoxValue(textBox1, ex.Message + "\n");
                                     }
-                                    var result = obj.MoveDocumentsToWorkArea(archivePath, 1, bdata, uid);
+                                    var result = bdata == null ? 0 : obj.MoveDocumentsToWorkArea(archivePath, 1, bdata, uid);
                                     if (result == 1)
                                     {
                                         try
@@ -269,6 +269,7 @@ namespace MultiUpload.UserControls
                                     }
                                     catch (Exception ex)
                                     {
+                                        DisplayTextBoxValue(textBox1, ex.Message + "\n");
                                     }
                                     string FilePathName = Path.GetFileNameWithoutExtension(file);
 
@@ -278,7 +279,7 @@ namespace MultiUpload.UserControls
                                         RemoveLinesContainingToken(textbox_queue, file);
 
                                     string filePath = FolderName + Path.DirectorySeparatorChar + FilePathName;
-                                    int result1 = obj.MoveDocumentsToWorkArea(filePath, 1, bdata, uid);
+                                    int result1 = bdata == null ? 0 : obj.MoveDocumentsToWorkArea(filePath, 1, bdata, uid);
                                     if (result1 == 1)
                                     {
                                         try
