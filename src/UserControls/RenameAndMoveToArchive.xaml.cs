@@ -181,7 +181,7 @@ namespace MultiUpload.UserControls
                                 }
 
                                 string archivePath = filePath.Substring(0, filePath.LastIndexOf('\\') + 1);
-                                archivePath += combindIndex.Trim().Remove(combindIndex.LastIndexOf(','));
+                                archivePath += combindIndex == "" ? Path.GetFileNameWithoutExtension(fileName) : combindIndex.Trim().Remove(combindIndex.LastIndexOf(','));
 
                                 filePath = userPath + Path.DirectorySeparatorChar + filePath;
 
