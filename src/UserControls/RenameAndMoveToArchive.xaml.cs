@@ -121,6 +121,7 @@ namespace MultiUpload.UserControls
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "Error");
             }
         }
 
@@ -131,10 +132,10 @@ namespace MultiUpload.UserControls
             DisplayTextBoxValue(textBox1, queueText);
             textBox1.AppendText(Environment.NewLine);
 
-            try
+            var excelFolders = Directory.GetDirectories(userPath);
+            foreach (var excelFolder in excelFolders)
             {
-                var excelFolders = Directory.GetDirectories(userPath);
-                foreach (var excelFolder in excelFolders)
+                try
                 {
                     string excelFilePath = excelFolder + Path.DirectorySeparatorChar + Path.GetFileName(excelFolder) + ".csv";
                     if (File.Exists(excelFilePath))
@@ -330,9 +331,10 @@ namespace MultiUpload.UserControls
                         }
                     }
                 }
-            }
-            catch (Exception ex)
-            {
+                catch (Exception ex)
+                {
+                    MessageBox.Show("Folder \"" + Path.GetFileName(excelFolder) + "\" could not be uploaded: " + ex.Message, "Error");
+                }
             }
         }
 
