@@ -342,7 +342,7 @@ namespace MultiUpload.UserControls
                                             try
                                             {
                                                 var folderStatus = obj.IsSameFolderExist(uid, fulFolderPath.Substring(fulFolderPath.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
-                                                var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus);
+                                                var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus) ?? new List<FolderStructure>();
 
                                                 int dividerId = 0;
                                                 int folderId = 0;
@@ -409,7 +409,7 @@ namespace MultiUpload.UserControls
 
                                             var folderStatus = obj.IsSameFolderExist(uid, lowestFolderNm.Substring(lowestFolderNm.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
 
-                                            var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus);
+                                            var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus) ?? new List<FolderStructure>();
 
                                             string[] tabFolders = Directory.GetDirectories(lowestFolder);
 
