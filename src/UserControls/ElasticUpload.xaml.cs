@@ -26,10 +26,17 @@ namespace MultiUpload.UserControls
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
-            DataTable users = obj.GetAllUsers();
-            ComboBoxZone.ItemsSource = users.DefaultView;
-            ComboBoxZone.DisplayMemberPath = users.Columns["Name"].ToString();
-            ComboBoxZone.SelectedValuePath = users.Columns["UID"].ToString();
+            try
+            {
+                DataTable users = obj.GetAllUsers();
+                ComboBoxZone.ItemsSource = users.DefaultView;
+                ComboBoxZone.DisplayMemberPath = users.Columns["Name"].ToString();
+                ComboBoxZone.SelectedValuePath = users.Columns["UID"].ToString();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Error");
+            }
         }
         private void btnElasticUpload_Click(object sender, RoutedEventArgs e)
         {
@@ -42,7 +49,7 @@ namespace MultiUpload.UserControls
             }
             catch (Exception ex)
             {
-                string t = ex.Message;
+                MessageBox.Show(ComboBoxZone.SelectedValue == null ? "Please select a user" : ex.Message, "Error");
             }
         }
     }
