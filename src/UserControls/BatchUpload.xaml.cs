@@ -110,9 +110,9 @@ namespace MultiUpload.UserControls
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-                // Handle
+                MessageBox.Show(ex.Message, "Error");
             }
         }
         #endregion
@@ -176,9 +176,9 @@ namespace MultiUpload.UserControls
                             }
                         }
                     }
-                    catch (Exception)
+                    catch (Exception ex)
                     {
-                        // Continue
+                        WriteWindowServiceLog(folderId, dividerId, uid, Action.UploadError.ToString(), 0, tabFolderPath, ex.Message);
                     }
                     /************ 1 ************/
                 }
@@ -220,9 +220,9 @@ namespace MultiUpload.UserControls
                                 }
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-                            // Continue
+                            WriteWindowServiceLog(folderId, dividerId, uid, Action.UploadError.ToString(), 0, tabFolderPath, ex.Message);
                         }
                     }
                     /************ 2 ************/
@@ -577,7 +577,7 @@ namespace MultiUpload.UserControls
                                     msg = "(" + _fileSuccessCount.ToString() + ")  " + filepath;
                                     DisplayTextBoxValue(textbox_success, msg);
 
-                                    SuccessTabHeader.Header = "Successful transfer(" + (_fileSuccessCount - 1) + ")";
+                                    SuccessTabHeader.Header = "Successful transfer(" + _fileSuccessCount + ")";
                                     textbox_success.AppendText(Environment.NewLine);
                                     _fileSuccessCount++;
                                     try
@@ -592,7 +592,12 @@ namespace MultiUpload.UserControls
                                             {
                                                 File.Move(filepath, move);
                                             }
-                                            catch (Exception) { }
+                                            catch (Exception ex)
+                                            {
+                                                // Not moved: the file is kept, not deleted
+                                                WriteWindowServiceLog(folderId, tabId, uid, Action.FileDeleteError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
+                                                continue;
+                                            }
                                         }
                                     }
                                     catch (Exception)

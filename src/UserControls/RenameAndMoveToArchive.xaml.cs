@@ -151,7 +151,7 @@ namespace MultiUpload.UserControls
                         try
                         {
                             if (headerRow != null && headerRow.LastDataCell != null)
-                                columnCount = CellsHelper.ColumnNameToIndex(headerRow.LastDataCell.Name[0].ToString());
+                                columnCount = CellsHelper.ColumnNameToIndex(Regex.Replace(headerRow.LastDataCell.Name, "[0-9]", ""));
                         }
                         catch (Exception ex)
                         {
@@ -224,12 +224,13 @@ namespace MultiUpload.UserControls
                                                 }
                                                 catch (Exception ex)
                                                 {
+                                                    DisplayTextBoxValue(textBox1, "File " + FilePathName + " could not be moved to " + DeletedPath + ": " + ex.Message + "\n");
                                                 }
                                             }
 
                                             queueText = "(" + _fileSuccessCount + ")  " + filePath;
                                             DisplayTextBoxValue(textbox_success, queueText);
-                                            SuccessTabHeader.Header = "Successful transfer" + "(" + (_fileSuccessCount - 1) + ")";
+                                            SuccessTabHeader.Header = "Successful transfer" + "(" + _fileSuccessCount + ")";
                                             textbox_success.AppendText(Environment.NewLine);
 
                                             queueText = "File " + FilePathName + " has been uploaded successfully !!! \n";
@@ -297,12 +298,13 @@ namespace MultiUpload.UserControls
                                                 }
                                                 catch (Exception ex)
                                                 {
+                                                    DisplayTextBoxValue(textBox1, "File " + FilePathName + " could not be moved to " + DeletedPath + ": " + ex.Message + "\n");
                                                 }
                                             }
 
                                             queueText = "(" + _fileSuccessCount + ")  " + file;
                                             DisplayTextBoxValue(textbox_success, queueText);
-                                            SuccessTabHeader.Header = "Successful transfer" + "(" + (_fileSuccessCount - 1) + ")";
+                                            SuccessTabHeader.Header = "Successful transfer" + "(" + _fileSuccessCount + ")";
                                             textbox_success.AppendText(Environment.NewLine);
 
                                             queueText = "File " + FilePathName + " has been uploaded successfully !!! \n";
