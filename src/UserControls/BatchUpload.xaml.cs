@@ -7,7 +7,6 @@ using System.Configuration;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Web;
 using System.Windows;
@@ -86,12 +85,11 @@ namespace MultiUpload.UserControls
             {
                 if (textbox_queue.Text == "")
                 {
-                    MessageBoxResult m = MessageBox.Show("Please add files in Queue", "Error");
+                    MessageBox.Show("Please add files in Queue", "Error");
                 }
                 else
                 {
-                    String status = string.Empty;
-                    status = obj.CanUploadUsingExe();
+                    string status = obj.CanUploadUsingExe();
                     if (!string.IsNullOrEmpty(status))
                     {
                         MessageBox.Show(status);
@@ -106,7 +104,7 @@ namespace MultiUpload.UserControls
                         if (textbox_queue.Text == "")
                             QueueTabHeader.Header = "Queued Files";
                         _fileSuccessCount = 1;
-                        MessageBoxResult m = MessageBox.Show("All files have been uploaded successfully", "Success");
+                        MessageBox.Show("All files have been uploaded successfully", "Success");
                     }
                 }
             }
@@ -145,7 +143,7 @@ namespace MultiUpload.UserControls
                 foreach (var t in tabsDetails)
                 {
                     folderId = Convert.ToInt32(t.FolderID);
-                    if (string.Compare(tabFolderPath.Substring(tabFolderPath.LastIndexOf('\\') + 1).Split('#')[0].Trim(), t.Name.ToString(), true) == 0)
+                    if (string.Compare(tabFolderPath.Substring(tabFolderPath.LastIndexOf('\\') + 1).Split('#')[0].Trim(), t.Name, true) == 0)
                     {
                         isTabFolderExist = true;
                         dividerId = Convert.ToInt32(t.DividerID);
@@ -256,7 +254,6 @@ namespace MultiUpload.UserControls
 
                     foreach (string path in rootFolders)
                     {
-                        string p = System.IO.Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
                         var usr = JsonConvert.DeserializeObject<List<UserStructure>>(obj.GetUserIdFromUserName(path.Substring(path.LastIndexOf('\\') + 1)));
                         if (usr != null && usr.Count > 0)
                         {
@@ -415,7 +412,6 @@ namespace MultiUpload.UserControls
 
                                             int dividerId = 0;
                                             int folderId = 0;
-                                            string dividerColor = null;
 
 
                                             if (tabFolders.Length != 0 && tabsDetails != null && tabsDetails.Count > 0)
@@ -512,7 +508,7 @@ namespace MultiUpload.UserControls
 
                                     if (files.Length == 0 && folders.Length == 0)
                                     {
-                                        MessageBoxResult m = MessageBox.Show("There is no file in the folder : " + path, "Alert");
+                                        MessageBox.Show("There is no file in the folder : " + path, "Alert");
                                     }
                                     obj.UpdateQueueStatusToCompleted(queueId, objSizeUserWise);
                                 }
@@ -559,9 +555,7 @@ namespace MultiUpload.UserControls
 
                         if (textbox_queue.Text != "")
                             RemoveLinesContainingToken(textbox_queue, filepath);
-                        string documentId = string.Empty;
-
-                        documentId = ProcessFile(tabId, folderId, folderName.Substring(folderName.LastIndexOf('\\') + 1), filepath.Substring(filepath.LastIndexOf('\\') + 1), filepath.Substring(0, filepath.LastIndexOf('\\')), uid);
+                        string documentId = ProcessFile(tabId, folderId, folderName.Substring(folderName.LastIndexOf('\\') + 1), filepath.Substring(filepath.LastIndexOf('\\') + 1), filepath.Substring(0, filepath.LastIndexOf('\\')), uid);
                         if (!string.IsNullOrEmpty(documentId) && Convert.ToInt32(documentId) > 0)
                         {
                             try
@@ -574,7 +568,7 @@ namespace MultiUpload.UserControls
                                     DisplayTextBoxValue(textBox1, msg);
                                     textBox1.AppendText(Environment.NewLine);
 
-                                    msg = "(" + _fileSuccessCount.ToString() + ")  " + filepath;
+                                    msg = "(" + _fileSuccessCount + ")  " + filepath;
                                     DisplayTextBoxValue(textbox_success, msg);
 
                                     SuccessTabHeader.Header = "Successful transfer(" + _fileSuccessCount + ")";
@@ -651,9 +645,7 @@ namespace MultiUpload.UserControls
                         Path.GetExtension(filename).ToLower() == ".jpeg" || Path.GetExtension(filename).ToLower() == ".tif" ||
                         Path.GetExtension(filename).ToLower() == ".tiff")
                     {
-                        string x = folderId.ToString();
-                        string y = Convert.ToString(dividerIdForFile);
-                        string BasePath2 = BasePath + @"\" + x + @"\" + dividerIdForFile;
+                        string BasePath2 = BasePath + @"\" + folderId + @"\" + dividerIdForFile;
 
                         string _path = HttpUtility.UrlPathEncode(filename);
                         _path = _path.Replace("%", "$");
@@ -662,12 +654,8 @@ namespace MultiUpload.UserControls
                         s_fulllPath = BasePath2 + @"\" + ChangeExtension(s_fulllPath);
                         this._newFileName = Path.GetFileName(s_fulllPath);
 
-                        _path = this._newFileName;
-                        this._newFileName = HttpUtility.UrlDecode(this._newFileName.Replace('$', '%').ToString());
+                        this._newFileName = HttpUtility.UrlDecode(this._newFileName.Replace('$', '%'));
                         int scanningInd = 0; // Always ZERO
-                        int allowedSize = 5242880;
-
-                        long fSizeInByte = new FileInfo(sourcePath + @"\" + filename).Length;
 
                         string pageId = string.Empty;
                         using (System.IO.FileStream fstream = new System.IO.FileStream(sourcePath + @"\" + filename, System.IO.FileMode.Open, System.IO.FileAccess.Read))
@@ -700,7 +688,7 @@ namespace MultiUpload.UserControls
                                 if (!string.IsNullOrEmpty(fileProcessResult))
                                 {
                                     string _fileName = Path.GetFileName(fileProcessResult);
-                                    this._newFileName = HttpUtility.UrlDecode(_fileName.Replace('$', '%').ToString());
+                                    this._newFileName = HttpUtility.UrlDecode(_fileName.Replace('$', '%'));
                                     pageId = obj.InsertDocument(dividerIdForFile, folderId, this._newFileName, _fileName, uid);
 
                                 }
@@ -729,11 +717,7 @@ namespace MultiUpload.UserControls
 
         private string ChangeExtension(string path)
         {
-            string newpath = string.Empty;
-
-            newpath = System.IO.Path.GetFileNameWithoutExtension(path) + System.IO.Path.GetExtension(path).ToLower().Replace(".jpeg", ".jpg");
-
-            return newpath;
+            return System.IO.Path.GetFileNameWithoutExtension(path) + System.IO.Path.GetExtension(path).ToLower().Replace(".jpeg", ".jpg");
         }
 
         /// <summary>
@@ -769,9 +753,9 @@ namespace MultiUpload.UserControls
                     file.Dispose();
                 }
             }
-            catch (Exception e)
+            catch (Exception)
             {
-                string msg = e.Message;
+                // Continue
             }
         }
         #endregion
