@@ -80,14 +80,14 @@ namespace MultiUpload.UserControls
                         }
                     }
                     _fileSuccessCount = 1;
-                    MessageBoxResult result = MessageBox.Show("All files have been uploaded successfully", "Success");
+                    MessageBox.Show("All files have been uploaded successfully", "Success");
                 }
                 else
                 {
-                    MessageBoxResult result = MessageBox.Show("Please add files in Queue", "Error");
+                    MessageBox.Show("Please add files in Queue", "Error");
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -127,8 +127,7 @@ namespace MultiUpload.UserControls
 
         public void FindDocumentsAndRename(string userPath, string uid)
         {
-            string queueText = string.Empty;
-            queueText = "Files are getting uploaded . . . \n";
+            string queueText = "Files are getting uploaded . . . \n";
             DisplayTextBoxValue(textBox1, queueText);
             textBox1.AppendText(Environment.NewLine);
 
@@ -153,7 +152,7 @@ namespace MultiUpload.UserControls
                             if (headerRow != null && headerRow.LastDataCell != null)
                                 columnCount = CellsHelper.ColumnNameToIndex(Regex.Replace(headerRow.LastDataCell.Name, "[0-9]", ""));
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
                         }
                         int totalFiles = 0;
@@ -176,7 +175,7 @@ namespace MultiUpload.UserControls
                                 {
                                     combindIndex = Regex.Replace(combindIndex, @"[^0-9a-zA-Z-:,_.]+", "");
                                 }
-                                catch (Exception ex)
+                                catch (Exception)
                                 {
 
                                 }
@@ -211,8 +210,7 @@ namespace MultiUpload.UserControls
                                     {
                                         try
                                         {
-                                            var breakargs = new string[] { RootPath };
-                                            var arr1 = filePath.Split(breakargs, StringSplitOptions.None);
+                                            var arr1 = filePath.Split(new string[] { RootPath }, StringSplitOptions.None);
                                             if (arr1.Length > 1)
                                             {
                                                 string movePath = RootPath + DeletedPath + arr1[1];
@@ -239,7 +237,7 @@ namespace MultiUpload.UserControls
                                             totalFiles++;
                                             _fileSuccessCount++;
                                         }
-                                        catch (Exception ex)
+                                        catch (Exception)
                                         {
                                         }
                                     }
@@ -313,7 +311,7 @@ namespace MultiUpload.UserControls
                                             subFolderfileCount++;
                                             _fileSuccessCount++;
                                         }
-                                        catch (Exception ex)
+                                        catch (Exception)
                                         {
                                         }
                                     }
@@ -364,7 +362,7 @@ namespace MultiUpload.UserControls
                 _fileCount--;
                 QueueTabHeader.Header = "Queued Files" + "(" + (_fileCount - 1) + ")";
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -383,7 +381,7 @@ namespace MultiUpload.UserControls
                 }
                 Helper.fileCount = 1;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
