@@ -242,8 +242,8 @@ namespace MultiUpload.UserControls
 
                 if (Directory.Exists(RootPath))
                 {
-                    float objSize = CalculateFolderSizeInMB(RootPath);
-                    bool success = obj.CheckUploadQueueStatus(objSize);
+                    float rootSizeInMB = CalculateFolderSizeInMB(RootPath);
+                    bool success = obj.CheckUploadQueueStatus(rootSizeInMB);
                     if (!success)
                     {
                         MessageBox.Show("We are experiencing high amounts of document uploads at this time.  To maintain stable QuaneTec availability, your documents are not uploaded at this time. Please try again a little later. \r\n\r\n-QuaneTec Support Team!");
@@ -258,15 +258,15 @@ namespace MultiUpload.UserControls
                         if (usr != null && usr.Count > 0)
                         {
                             var uid = usr[0].OfficeUID == null ? usr[0].UID : usr[0].OfficeUID;
-                            float objSizeUserWise = CalculateFolderSizeInMB(path);
+                            float userSizeInMB = CalculateFolderSizeInMB(path);
 
                             int queueId = 0;
-                            if (objSizeUserWise > 0)
+                            if (userSizeInMB > 0)
                             {
                                 try
                                 {
                                     // Log the upload in queue table
-                                    queueId = obj.AddInProgressUploadExe(uid, usr[0].IsSubUser == "0" ? null : usr[0].UID, objSizeUserWise);
+                                    queueId = obj.AddInProgressUploadExe(uid, usr[0].IsSubUser == "0" ? null : usr[0].UID, userSizeInMB);
 
                                     string[] folders = Directory.GetDirectories(path);     // path references $NEW_FOLDER
                                     string[] files = Directory.GetFiles(path);      // $NEW_FOLDER directory
@@ -283,25 +283,25 @@ namespace MultiUpload.UserControls
                                     if (files.Length != 0)
                                     {
                                         /************ Loop Files directly under new folder ************/
-                                        foreach (string csvFile in files)
+                                        foreach (string filePath in files)
                                         {
                                             // filename without extension
-                                            string[] fileName = Path.GetFileNameWithoutExtension(csvFile).Split('-');
-                                            string fulFolderPath = fileName[0].Trim();
+                                            string[] fileName = Path.GetFileNameWithoutExtension(filePath).Split('-');
+                                            string fullFolderPath = fileName[0].Trim();
                                             string secondlowestFolderNm = string.Empty;
                                             string lowestFolderNm = string.Empty;
                                             string tempLowestFolderNm = string.Empty;
                                             string strCat = null, strEmpNum = null, strDocNm = null;
-                                            string[] lowestFolders = fulFolderPath.Split(',');
-                                            tempLowestFolderNm = fulFolderPath; // Folder name of first tab
-                                            lowestFolderNm = fulFolderPath;
-                                            secondlowestFolderNm = fulFolderPath;
+                                            string[] lowestFolders = fullFolderPath.Split(',');
+                                            tempLowestFolderNm = fullFolderPath; // Folder name of first tab
+                                            lowestFolderNm = fullFolderPath;
+                                            secondlowestFolderNm = fullFolderPath;
 
-                                            string upfolderPath = csvFile.Split('-')[0].Substring(csvFile.Split('-')[0].LastIndexOf('\\')).Split('\\')[1].Trim();
+                                            string upfolderPath = filePath.Split('-')[0].Substring(filePath.Split('-')[0].LastIndexOf('\\')).Split('\\')[1].Trim();
                                             string upColourHex = string.Empty;
-                                            if (csvFile.IndexOf('(') > 0)
+                                            if (filePath.IndexOf('(') > 0)
                                             {
-                                                string tempUpColour = csvFile.Split('(')[1].Trim();
+                                                string tempUpColour = filePath.Split('(')[1].Trim();
                                                 if (tempUpColour.IndexOf(')') > 0)
                                                 {
                                                     upColourHex = tempUpColour.Substring(0, tempUpColour.LastIndexOf(')'));
@@ -338,7 +338,7 @@ namespace MultiUpload.UserControls
 
                                             try
                                             {
-                                                var folderStatus = obj.IsSameFolderExist(uid, fulFolderPath.Substring(fulFolderPath.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
+                                                var folderStatus = obj.IsSameFolderExist(uid, fullFolderPath.Substring(fullFolderPath.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
                                                 var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus) ?? new List<FolderStructure>();
 
                                                 int dividerId = 0;
@@ -370,7 +370,7 @@ namespace MultiUpload.UserControls
                                                 {
                                                     tabFolders[0] = secondlowestFolderNm;
                                                 }
-                                                FindOrCreateTab(tabFolders, tabsDetails, fileName[0].Trim(), uid, obj, folderId, fileName: csvFile);
+                                                FindOrCreateTab(tabFolders, tabsDetails, fileName[0].Trim(), uid, obj, folderId, fileName: filePath);
                                             }
                                             catch (Exception ex)
                                             {
@@ -470,10 +470,10 @@ namespace MultiUpload.UserControls
                                                 string colourHex = string.Empty;
                                                 if (lowestFolder.IndexOf('(') > 0)
                                                 {
-                                                    string tempColur = lowestFolder.Split('(')[1].Trim();
-                                                    if (tempColur.IndexOf(')') > 0)
+                                                    string tempColour = lowestFolder.Split('(')[1].Trim();
+                                                    if (tempColour.IndexOf(')') > 0)
                                                     {
-                                                        colourHex = tempColur.Substring(0, tempColur.LastIndexOf(')'));
+                                                        colourHex = tempColour.Substring(0, tempColour.LastIndexOf(')'));
                                                         if (folderPath.LastIndexOf('(') > 0 && !string.IsNullOrEmpty(folderPath.Substring(0, folderPath.LastIndexOf('(')))) folderPath = folderPath.Substring(0, folderPath.LastIndexOf('('));
                                                     }
                                                 }
@@ -510,13 +510,13 @@ namespace MultiUpload.UserControls
                                     {
                                         MessageBox.Show("There is no file in the folder : " + path, "Alert");
                                     }
-                                    obj.UpdateQueueStatusToCompleted(queueId, objSizeUserWise);
+                                    obj.UpdateQueueStatusToCompleted(queueId, userSizeInMB);
                                 }
                                 catch (Exception)
                                 {
                                     if (queueId > 0)
                                     {
-                                        obj.UpdateQueueStatusToException(queueId, objSizeUserWise);
+                                        obj.UpdateQueueStatusToException(queueId, userSizeInMB);
                                     }
                                     throw;
                                 }
@@ -577,10 +577,10 @@ namespace MultiUpload.UserControls
                                     try
                                     {
                                         // Move file
-                                        string[] onlyFileName = filepath.Split(new string[] { BatchUpload.RootPath }, StringSplitOptions.None);
-                                        if (onlyFileName.Length > 1)
+                                        string[] pathParts = filepath.Split(new string[] { BatchUpload.RootPath }, StringSplitOptions.None);
+                                        if (pathParts.Length > 1)
                                         {
-                                            string move = BatchUpload.RootPath + BatchUpload.DeletedPath + onlyFileName[1];
+                                            string move = BatchUpload.RootPath + BatchUpload.DeletedPath + pathParts[1];
                                             if (!Directory.Exists(Path.GetDirectoryName(move))) Directory.CreateDirectory(Path.GetDirectoryName(move));
                                             try
                                             {
@@ -645,14 +645,14 @@ namespace MultiUpload.UserControls
                         Path.GetExtension(filename).ToLower() == ".jpeg" || Path.GetExtension(filename).ToLower() == ".tif" ||
                         Path.GetExtension(filename).ToLower() == ".tiff")
                     {
-                        string BasePath2 = BasePath + @"\" + folderId + @"\" + dividerIdForFile;
+                        string dividerPath = BasePath + @"\" + folderId + @"\" + dividerIdForFile;
 
-                        string _path = HttpUtility.UrlPathEncode(filename);
-                        _path = _path.Replace("%", "$");
+                        string encodedName = HttpUtility.UrlPathEncode(filename);
+                        encodedName = encodedName.Replace("%", "$");
 
-                        string s_fulllPath = BasePath2 + @"\" + _path;
-                        s_fulllPath = BasePath2 + @"\" + ChangeExtension(s_fulllPath);
-                        this._newFileName = Path.GetFileName(s_fulllPath);
+                        string fullPath = dividerPath + @"\" + encodedName;
+                        fullPath = dividerPath + @"\" + ChangeExtension(fullPath);
+                        this._newFileName = Path.GetFileName(fullPath);
 
                         this._newFileName = HttpUtility.UrlDecode(this._newFileName.Replace('$', '%'));
                         int scanningInd = 0; // Always ZERO

@@ -64,12 +64,12 @@ namespace MultiUpload.UserControls
                         QueueTabHeader.Header = "Queued Files";
                     else
                     {
-                        var arr1 = _notUploadFiles.Split(',');
+                        var notUploadFolders = _notUploadFiles.Split(',');
                         textbox_queue.Text = "";
                         _fileCount = 1;
                         if (!string.IsNullOrEmpty(_notUploadFiles))
                         {
-                            foreach (var item in arr1)
+                            foreach (var item in notUploadFolders)
                             {
                                 if (item == "")
                                     continue;
@@ -145,7 +145,7 @@ namespace MultiUpload.UserControls
                         //The cells collection in the worksheet.
                         Aspose.Cells.Cells cells = worksheet.Cells;
                         Row headerRow = cells.GetRow(0);
-                        RowCollection rcs = cells.Rows;
+                        RowCollection rows = cells.Rows;
                         int columnCount = 0;
                         try
                         {
@@ -156,24 +156,24 @@ namespace MultiUpload.UserControls
                         {
                         }
                         int totalFiles = 0;
-                        for (int irow = 1; irow < rcs.Count; irow++)
+                        for (int irow = 1; irow < rows.Count; irow++)
                         {
 
-                            var row = rcs[irow];
+                            var row = rows[irow];
                             string filePath = row.LastDataCell != null ? Convert.ToString(row.LastDataCell.Value) : string.Empty;
                             if (!string.IsNullOrEmpty(filePath))
                             {
                                 string fileName = Path.GetFileName(filePath);
-                                string combindIndex = string.Empty;
+                                string combinedIndex = string.Empty;
                                 //Column loop 
                                 for (int iCol = 0; iCol < columnCount; iCol++)
                                 {
                                     if (worksheet.Cells.GetCell(irow, iCol) != null)
-                                        combindIndex += Convert.ToString(worksheet.Cells.GetCell(irow, iCol).Value).Replace("/", "_").Replace("\\", "_") + ", ";
+                                        combinedIndex += Convert.ToString(worksheet.Cells.GetCell(irow, iCol).Value).Replace("/", "_").Replace("\\", "_") + ", ";
                                 }
                                 try
                                 {
-                                    combindIndex = Regex.Replace(combindIndex, @"[^0-9a-zA-Z-:,_.]+", "");
+                                    combinedIndex = Regex.Replace(combinedIndex, @"[^0-9a-zA-Z-:,_.]+", "");
                                 }
                                 catch (Exception)
                                 {
@@ -181,7 +181,7 @@ namespace MultiUpload.UserControls
                                 }
 
                                 string archivePath = filePath.Substring(0, filePath.LastIndexOf('\\') + 1);
-                                archivePath += combindIndex == "" ? Path.GetFileNameWithoutExtension(fileName) : combindIndex.Trim().Remove(combindIndex.LastIndexOf(','));
+                                archivePath += combinedIndex == "" ? Path.GetFileNameWithoutExtension(fileName) : combinedIndex.Trim().Remove(combinedIndex.LastIndexOf(','));
 
                                 filePath = userPath + Path.DirectorySeparatorChar + filePath;
 
@@ -210,10 +210,10 @@ namespace MultiUpload.UserControls
                                     {
                                         try
                                         {
-                                            var arr1 = filePath.Split(new string[] { RootPath }, StringSplitOptions.None);
-                                            if (arr1.Length > 1)
+                                            var pathParts = filePath.Split(new string[] { RootPath }, StringSplitOptions.None);
+                                            if (pathParts.Length > 1)
                                             {
-                                                string movePath = RootPath + DeletedPath + arr1[1];
+                                                string movePath = RootPath + DeletedPath + pathParts[1];
                                                 if (!System.IO.Directory.Exists(Path.GetDirectoryName(movePath)))
                                                     System.IO.Directory.CreateDirectory(Path.GetDirectoryName(movePath));
                                                 try
@@ -284,10 +284,10 @@ namespace MultiUpload.UserControls
                                     {
                                         try
                                         {
-                                            var arr1 = file.Split(new string[] { RootPath }, StringSplitOptions.None);
-                                            if (arr1.Length > 1)
+                                            var pathParts = file.Split(new string[] { RootPath }, StringSplitOptions.None);
+                                            if (pathParts.Length > 1)
                                             {
-                                                string movePath = RootPath + DeletedPath + arr1[1];
+                                                string movePath = RootPath + DeletedPath + pathParts[1];
                                                 if (!System.IO.Directory.Exists(Path.GetDirectoryName(movePath)))
                                                     System.IO.Directory.CreateDirectory(Path.GetDirectoryName(movePath));
                                                 try
