@@ -53,7 +53,7 @@ namespace MultiUpload.UserControls
         private int _fileCount = 1;
         private int _fileSuccessCount = 1;
         private String _newFileName = String.Empty;
-        private RalbeRioJSONWSSoapClient obj = new RalbeRioJSONWSSoapClient();
+        private RalbeRioJSONWSSoapClient client = new RalbeRioJSONWSSoapClient();
         #endregion
 
         #region Constructor
@@ -89,7 +89,7 @@ namespace MultiUpload.UserControls
                 }
                 else
                 {
-                    string status = obj.CanUploadUsingExe();
+                    string status = client.CanUploadUsingExe();
                     if (!string.IsNullOrEmpty(status))
                     {
                         MessageBox.Show(status);
@@ -123,11 +123,11 @@ namespace MultiUpload.UserControls
         /// <param name="tabsDetails"></param>
         /// <param name="folderName"></param>
         /// <param name="uid"></param>
-        /// <param name="obj"></param>
+        /// <param name="client"></param>
         /// <param name="folderId"></param>
         /// <param name="fileName"></param>
         private void FindOrCreateTab(string[] tabFolders, List<FolderStructure> tabsDetails, string folderName, string uid,
-                                            RalbeRioJSONWSSoapClient obj, int folderId, string fileName = null)
+                                            RalbeRioJSONWSSoapClient client, int folderId, string fileName = null)
         {
             int dividerId = 0;
             string dividerColor = null;
@@ -198,7 +198,7 @@ namespace MultiUpload.UserControls
                     {
                         try
                         {
-                            dividerId = Convert.ToInt32(obj.CreateDivider(tabFolderPath.Substring(tabFolderPath.LastIndexOf('\\') + 1).Split('#')[0].Trim(), uid,
+                            dividerId = Convert.ToInt32(client.CreateDivider(tabFolderPath.Substring(tabFolderPath.LastIndexOf('\\') + 1).Split('#')[0].Trim(), uid,
                                                              folderId, dividerColor));
                             WriteWindowServiceLog(folderId, dividerId, uid, Action.TabCreated.ToString());
                             string[] files = new string[] { fileName };
@@ -243,7 +243,7 @@ namespace MultiUpload.UserControls
                 if (Directory.Exists(RootPath))
                 {
                     float rootSizeInMB = CalculateFolderSizeInMB(RootPath);
-                    bool success = obj.CheckUploadQueueStatus(rootSizeInMB);
+                    bool success = client.CheckUploadQueueStatus(rootSizeInMB);
                     if (!success)
                     {
                         MessageBox.Show("We are experiencing high amounts of document uploads at this time.  To maintain stable QuaneTec availability, your documents are not uploaded at this time. Please try again a little later. \r\n\r\n-QuaneTec Support Team!");
@@ -254,7 +254,7 @@ namespace MultiUpload.UserControls
 
                     foreach (string path in rootFolders)
                     {
-                        var usr = JsonConvert.DeserializeObject<List<UserStructure>>(obj.GetUserIdFromUserName(path.Substring(path.LastIndexOf('\\') + 1)));
+                        var usr = JsonConvert.DeserializeObject<List<UserStructure>>(client.GetUserIdFromUserName(path.Substring(path.LastIndexOf('\\') + 1)));
                         if (usr != null && usr.Count > 0)
                         {
                             var uid = usr[0].OfficeUID == null ? usr[0].UID : usr[0].OfficeUID;
@@ -266,13 +266,13 @@ namespace MultiUpload.UserControls
                                 try
                                 {
                                     // Log the upload in queue table
-                                    queueId = obj.AddInProgressUploadExe(uid, usr[0].IsSubUser == "0" ? null : usr[0].UID, userSizeInMB);
+                                    queueId = client.AddInProgressUploadExe(uid, usr[0].IsSubUser == "0" ? null : usr[0].UID, userSizeInMB);
 
                                     string[] folders = Directory.GetDirectories(path);     // path references $NEW_FOLDER
                                     string[] files = Directory.GetFiles(path);      // $NEW_FOLDER directory
                                     string msg = "Files are getting uploaded . . . \n";
 
-                                    DataTable dtPrimaryOffice = obj.GetOFFiceID(uid);
+                                    DataTable dtPrimaryOffice = client.GetOFFiceID(uid);
                                     string offUid = string.Empty;
 
                                     if (dtPrimaryOffice == null)
@@ -338,7 +338,7 @@ namespace MultiUpload.UserControls
 
                                             try
                                             {
-                                                var folderStatus = obj.IsSameFolderExist(uid, fullFolderPath.Substring(fullFolderPath.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
+                                                var folderStatus = client.IsSameFolderExist(uid, fullFolderPath.Substring(fullFolderPath.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
                                                 var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus) ?? new List<FolderStructure>();
 
                                                 int dividerId = 0;
@@ -351,7 +351,7 @@ namespace MultiUpload.UserControls
                                                 }
                                                 else
                                                 {
-                                                    var newFolderStatus = obj.CreateFolder(false, fileName[0].Trim(), uid, lowestFolderNm, tempLowestFolderNm, 1, strCat, strEmpNum, upColourHex, "", "", "", "", "", "", strDocNm, "", offUid, true);
+                                                    var newFolderStatus = client.CreateFolder(false, fileName[0].Trim(), uid, lowestFolderNm, tempLowestFolderNm, 1, strCat, strEmpNum, upColourHex, "", "", "", "", "", "", strDocNm, "", offUid, true);
                                                     folderId = Convert.ToInt32(newFolderStatus.Tables[0].Rows[0]["Column1"]);
                                                     WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderCreated.ToString());
                                                     if(newFolderStatus.Tables[1].Rows.Count > 0)
@@ -370,7 +370,7 @@ namespace MultiUpload.UserControls
                                                 {
                                                     tabFolders[0] = secondlowestFolderNm;
                                                 }
-                                                FindOrCreateTab(tabFolders, tabsDetails, fileName[0].Trim(), uid, obj, folderId, fileName: filePath);
+                                                FindOrCreateTab(tabFolders, tabsDetails, fileName[0].Trim(), uid, client, folderId, fileName: filePath);
                                             }
                                             catch (Exception ex)
                                             {
@@ -404,7 +404,7 @@ namespace MultiUpload.UserControls
                                                 }
                                             }
 
-                                            var folderStatus = obj.IsSameFolderExist(uid, lowestFolderNm.Substring(lowestFolderNm.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
+                                            var folderStatus = client.IsSameFolderExist(uid, lowestFolderNm.Substring(lowestFolderNm.LastIndexOf('\\') + 1).Split('-')[0].Trim(), strCat, true);
 
                                             var tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(folderStatus) ?? new List<FolderStructure>();
 
@@ -419,7 +419,7 @@ namespace MultiUpload.UserControls
                                                 /*
                                                  * 1. If any tabs (directories) are existing...
                                                  */
-                                                FindOrCreateTab(tabFolders, tabsDetails, lowestFolder, uid, obj, folderId);
+                                                FindOrCreateTab(tabFolders, tabsDetails, lowestFolder, uid, client, folderId);
 
                                                 /************ 1 ************/
                                             }
@@ -478,13 +478,13 @@ namespace MultiUpload.UserControls
                                                     }
                                                 }
 
-                                                var newFolderStatus = obj.CreateFolder(false, folderPath, uid, secondlowestFolderNm, tempLowestFolderNm, tabFolders.Length, strCat, strEmpNum, colourHex, "", "", "", "", "", "", strDocNm, "", offUid, true);
+                                                var newFolderStatus = client.CreateFolder(false, folderPath, uid, secondlowestFolderNm, tempLowestFolderNm, tabFolders.Length, strCat, strEmpNum, colourHex, "", "", "", "", "", "", strDocNm, "", offUid, true);
                                                 folderId = Convert.ToInt32(newFolderStatus.Tables[0].Rows[0]["Column1"]);
                                                 WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderCreated.ToString());
                                                 if (newFolderStatus.Tables[1].Rows.Count > 0)
                                                     tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(JsonConvert.SerializeObject(newFolderStatus.Tables[1]));
 
-                                                FindOrCreateTab(tabFolders, tabsDetails, lowestFolder, uid, obj, folderId);
+                                                FindOrCreateTab(tabFolders, tabsDetails, lowestFolder, uid, client, folderId);
 
                                                 /************ 2 ************/
                                             }
@@ -510,13 +510,13 @@ namespace MultiUpload.UserControls
                                     {
                                         MessageBox.Show("There is no file in the folder : " + path, "Alert");
                                     }
-                                    obj.UpdateQueueStatusToCompleted(queueId, userSizeInMB);
+                                    client.UpdateQueueStatusToCompleted(queueId, userSizeInMB);
                                 }
                                 catch (Exception)
                                 {
                                     if (queueId > 0)
                                     {
-                                        obj.UpdateQueueStatusToException(queueId, userSizeInMB);
+                                        client.UpdateQueueStatusToException(queueId, userSizeInMB);
                                     }
                                     throw;
                                 }
@@ -560,7 +560,7 @@ namespace MultiUpload.UserControls
                         {
                             try
                             {
-                                obj.AuditLogByDocId(Convert.ToInt32(documentId), uid, (int)FileAction.Create);
+                                client.AuditLogByDocId(Convert.ToInt32(documentId), uid, (int)FileAction.Create);
                                 WriteWindowServiceLog(folderId, tabId, uid, Action.FileUploaded.ToString(), Convert.ToInt32(documentId), filepath.Substring(filepath.LastIndexOf('\\') + 1));
                                 try
                                 {
@@ -679,7 +679,7 @@ namespace MultiUpload.UserControls
                                 outStream.Close();
 
 
-                                fileProcessResult = obj.ProcessFile(folderId, dividerIdForFile, folderName, uid, BasePath, base64String, _newFileName, scanningInd);
+                                fileProcessResult = client.ProcessFile(folderId, dividerIdForFile, folderName, uid, BasePath, base64String, _newFileName, scanningInd);
                                 if (string.IsNullOrEmpty(fileProcessResult))
                                 {
                                     WriteWindowServiceLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, "Failed to process file");
@@ -689,7 +689,7 @@ namespace MultiUpload.UserControls
                                 {
                                     string _fileName = Path.GetFileName(fileProcessResult);
                                     this._newFileName = HttpUtility.UrlDecode(_fileName.Replace('$', '%'));
-                                    pageId = obj.InsertDocument(dividerIdForFile, folderId, this._newFileName, _fileName, uid);
+                                    pageId = client.InsertDocument(dividerIdForFile, folderId, this._newFileName, _fileName, uid);
 
                                 }
 

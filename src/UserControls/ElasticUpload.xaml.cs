@@ -13,7 +13,7 @@ namespace MultiUpload.UserControls
     }
     public partial class ElasticUpload : UserControl
     {
-        RalbeRioJSONWSSoapClient obj = new RalbeRioJSONWSSoapClient();
+        RalbeRioJSONWSSoapClient client = new RalbeRioJSONWSSoapClient();
 
         public ElasticUpload()
         {
@@ -28,7 +28,7 @@ namespace MultiUpload.UserControls
         {
             try
             {
-                DataTable users = obj.GetAllUsers();
+                DataTable users = client.GetAllUsers();
                 ComboBoxZone.ItemsSource = users.DefaultView;
                 ComboBoxZone.DisplayMemberPath = users.Columns["Name"].ToString();
                 ComboBoxZone.SelectedValuePath = users.Columns["UID"].ToString();
@@ -43,7 +43,7 @@ namespace MultiUpload.UserControls
             try
             {
 
-                obj.GetArchiveForBatchUpload(ComboBoxZone.SelectedValue.ToString());
+                client.GetArchiveForBatchUpload(ComboBoxZone.SelectedValue.ToString());
              
 
             }

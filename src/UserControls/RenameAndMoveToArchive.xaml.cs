@@ -20,7 +20,7 @@ namespace MultiUpload.UserControls
     public partial class RenameAndMoveToArchive : UserControl
     {
 
-        public static RalbeRioJSONWSSoapClient obj = new RalbeRioJSONWSSoapClient();
+        public static RalbeRioJSONWSSoapClient client = new RalbeRioJSONWSSoapClient();
         private static string RootPath
         {
             get
@@ -104,7 +104,7 @@ namespace MultiUpload.UserControls
                     {
                         if (!userFolder.Contains(DeletedPath.Split('\\')[0]))
                         {
-                            var user = JsonConvert.DeserializeObject<List<UserStructure>>(obj.GetUserIdFromUserName(userFolder.Substring(userFolder.LastIndexOf('\\') + 1)));
+                            var user = JsonConvert.DeserializeObject<List<UserStructure>>(client.GetUserIdFromUserName(userFolder.Substring(userFolder.LastIndexOf('\\') + 1)));
                             if (user != null && user.Count > 0)
                             {
                                 string uid = string.Empty;
@@ -205,7 +205,7 @@ namespace MultiUpload.UserControls
                                     {
                                         DisplayTextBoxValue(textBox1, ex.Message + "\n");
                                     }
-                                    var result = bdata == null ? 0 : obj.MoveDocumentsToWorkArea(archivePath, 1, bdata, uid);
+                                    var result = bdata == null ? 0 : client.MoveDocumentsToWorkArea(archivePath, 1, bdata, uid);
                                     if (result == 1)
                                     {
                                         try
@@ -279,7 +279,7 @@ namespace MultiUpload.UserControls
                                         RemoveLinesContainingToken(textbox_queue, file);
 
                                     string filePath = FolderName + Path.DirectorySeparatorChar + FilePathName;
-                                    int result1 = bdata == null ? 0 : obj.MoveDocumentsToWorkArea(filePath, 1, bdata, uid);
+                                    int result1 = bdata == null ? 0 : client.MoveDocumentsToWorkArea(filePath, 1, bdata, uid);
                                     if (result1 == 1)
                                     {
                                         try
