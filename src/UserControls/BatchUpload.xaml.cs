@@ -166,17 +166,17 @@ namespace MultiUpload.UserControls
                             try
                             {
                                 Directory.Delete(tabFolderPath);
-                                WriteWindowServiceLog(folderId, dividerId, uid, Action.TabDeleted.ToString(), 0, tabFolderPath);
+                                WriteBatchUploadLog(folderId, dividerId, uid, Action.TabDeleted.ToString(), 0, tabFolderPath);
                             }
                             catch (Exception ex)
                             {
-                                WriteWindowServiceLog(folderId, dividerId, uid, Action.TabDeleteError.ToString(), 0, tabFolderPath, ex.Message);
+                                WriteBatchUploadLog(folderId, dividerId, uid, Action.TabDeleteError.ToString(), 0, tabFolderPath, ex.Message);
                             }
                         }
                     }
                     catch (Exception ex)
                     {
-                        WriteWindowServiceLog(folderId, dividerId, uid, Action.UploadError.ToString(), 0, tabFolderPath, ex.Message);
+                        WriteBatchUploadLog(folderId, dividerId, uid, Action.UploadError.ToString(), 0, tabFolderPath, ex.Message);
                     }
                     /************ 1 ************/
                 }
@@ -200,7 +200,7 @@ namespace MultiUpload.UserControls
                         {
                             dividerId = Convert.ToInt32(client.CreateDivider(tabFolderPath.Substring(tabFolderPath.LastIndexOf('\\') + 1).Split('#')[0].Trim(), uid,
                                                              folderId, dividerColor));
-                            WriteWindowServiceLog(folderId, dividerId, uid, Action.TabCreated.ToString());
+                            WriteBatchUploadLog(folderId, dividerId, uid, Action.TabCreated.ToString());
                             string[] files = new string[] { fileName };
                             if (String.IsNullOrEmpty(fileName))
                                 files = Directory.GetFiles(tabFolderPath);
@@ -210,17 +210,17 @@ namespace MultiUpload.UserControls
                                 try
                                 {
                                     Directory.Delete(tabFolderPath);
-                                    WriteWindowServiceLog(folderId, dividerId, uid, Action.TabDeleted.ToString(), 0, tabFolderPath);
+                                    WriteBatchUploadLog(folderId, dividerId, uid, Action.TabDeleted.ToString(), 0, tabFolderPath);
                                 }
                                 catch (Exception ex)
                                 {
-                                    WriteWindowServiceLog(folderId, dividerId, uid, Action.TabDeleteError.ToString(), 0, tabFolderPath, ex.Message);
+                                    WriteBatchUploadLog(folderId, dividerId, uid, Action.TabDeleteError.ToString(), 0, tabFolderPath, ex.Message);
                                 }
                             }
                         }
                         catch (Exception ex)
                         {
-                            WriteWindowServiceLog(folderId, dividerId, uid, Action.UploadError.ToString(), 0, tabFolderPath, ex.Message);
+                            WriteBatchUploadLog(folderId, dividerId, uid, Action.UploadError.ToString(), 0, tabFolderPath, ex.Message);
                         }
                     }
                     /************ 2 ************/
@@ -353,7 +353,7 @@ namespace MultiUpload.UserControls
                                                 {
                                                     var newFolderStatus = client.CreateFolder(false, fileName[0].Trim(), uid, lowestFolderNm, tempLowestFolderNm, 1, strCat, strEmpNum, upColourHex, "", "", "", "", "", "", strDocNm, "", offUid, true);
                                                     folderId = Convert.ToInt32(newFolderStatus.Tables[0].Rows[0]["Column1"]);
-                                                    WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderCreated.ToString());
+                                                    WriteBatchUploadLog(folderId, dividerId, uid, Action.FolderCreated.ToString());
                                                     if(newFolderStatus.Tables[1].Rows.Count > 0)
                                                         tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(JsonConvert.SerializeObject(newFolderStatus.Tables[1]));
                                                 }
@@ -374,7 +374,7 @@ namespace MultiUpload.UserControls
                                             }
                                             catch (Exception ex)
                                             {
-                                                WriteWindowServiceLog(0, 0, uid, Action.UploadError.ToString(), 0, string.Empty, ex.Message);
+                                                WriteBatchUploadLog(0, 0, uid, Action.UploadError.ToString(), 0, string.Empty, ex.Message);
                                             }
                                         }
                                         /************ Loop Files directly under new folder ************/
@@ -480,7 +480,7 @@ namespace MultiUpload.UserControls
 
                                                 var newFolderStatus = client.CreateFolder(false, folderPath, uid, secondlowestFolderNm, tempLowestFolderNm, tabFolders.Length, strCat, strEmpNum, colourHex, "", "", "", "", "", "", strDocNm, "", offUid, true);
                                                 folderId = Convert.ToInt32(newFolderStatus.Tables[0].Rows[0]["Column1"]);
-                                                WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderCreated.ToString());
+                                                WriteBatchUploadLog(folderId, dividerId, uid, Action.FolderCreated.ToString());
                                                 if (newFolderStatus.Tables[1].Rows.Count > 0)
                                                     tabsDetails = JsonConvert.DeserializeObject<List<FolderStructure>>(JsonConvert.SerializeObject(newFolderStatus.Tables[1]));
 
@@ -489,17 +489,17 @@ namespace MultiUpload.UserControls
                                                 /************ 2 ************/
                                             }
 
-                                            WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderProcessFinished.ToString());
+                                            WriteBatchUploadLog(folderId, dividerId, uid, Action.FolderProcessFinished.ToString());
                                             if (Directory.GetDirectories(lowestFolder).Length == 0 && Directory.GetFiles(lowestFolder).Length == 0)
                                             {
                                                 try
                                                 {
                                                     Directory.Delete(lowestFolder);
-                                                    WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderDeleted.ToString(), 0, lowestFolder);
+                                                    WriteBatchUploadLog(folderId, dividerId, uid, Action.FolderDeleted.ToString(), 0, lowestFolder);
                                                 }
                                                 catch (Exception ex)
                                                 {
-                                                    WriteWindowServiceLog(folderId, dividerId, uid, Action.FolderDeleteError.ToString(), 0, lowestFolder, ex.Message);
+                                                    WriteBatchUploadLog(folderId, dividerId, uid, Action.FolderDeleteError.ToString(), 0, lowestFolder, ex.Message);
                                                 }
                                             }
                                         }
@@ -528,7 +528,7 @@ namespace MultiUpload.UserControls
             catch (Exception ex)
             {
                 // On a critical error the error is logged and the application stops
-                WriteWindowServiceLog(0, 0, "", Action.UnknownException.ToString(), 0, "", ex.Message);
+                WriteBatchUploadLog(0, 0, "", Action.UnknownException.ToString(), 0, "", ex.Message);
                 Application.Current.Shutdown();
             }
         }
@@ -561,7 +561,7 @@ namespace MultiUpload.UserControls
                             try
                             {
                                 client.AuditLogByDocId(Convert.ToInt32(documentId), uid, (int)FileAction.Create);
-                                WriteWindowServiceLog(folderId, tabId, uid, Action.FileUploaded.ToString(), Convert.ToInt32(documentId), filepath.Substring(filepath.LastIndexOf('\\') + 1));
+                                WriteBatchUploadLog(folderId, tabId, uid, Action.FileUploaded.ToString(), Convert.ToInt32(documentId), filepath.Substring(filepath.LastIndexOf('\\') + 1));
                                 try
                                 {
                                     msg = "File " + filepath + " has been uploaded successfully !!! \n";
@@ -589,7 +589,7 @@ namespace MultiUpload.UserControls
                                             catch (Exception ex)
                                             {
                                                 // Not moved: the file is kept, not deleted
-                                                WriteWindowServiceLog(folderId, tabId, uid, Action.FileDeleteError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
+                                                WriteBatchUploadLog(folderId, tabId, uid, Action.FileDeleteError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
                                                 continue;
                                             }
                                         }
@@ -600,28 +600,28 @@ namespace MultiUpload.UserControls
                                     }
                                     //Delete file
                                     File.Delete(filepath);
-                                    WriteWindowServiceLog(folderId, tabId, uid, Action.FileDeleted.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1));
+                                    WriteBatchUploadLog(folderId, tabId, uid, Action.FileDeleted.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1));
                                 }
                                 catch (Exception ex)
                                 {
-                                    WriteWindowServiceLog(folderId, tabId, uid, Action.FileDeleteError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
+                                    WriteBatchUploadLog(folderId, tabId, uid, Action.FileDeleteError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
                                 }
                             }
                             catch (Exception ex)
                             {
-                                WriteWindowServiceLog(folderId, tabId, uid, Action.UploadError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
+                                WriteBatchUploadLog(folderId, tabId, uid, Action.UploadError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), ex.Message);
                             }
                         }
                         else
                         {
-                            WriteWindowServiceLog(folderId, tabId, uid, Action.UploadError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), "Document insert error.");
+                            WriteBatchUploadLog(folderId, tabId, uid, Action.UploadError.ToString(), 0, filepath.Substring(filepath.LastIndexOf('\\') + 1), "Document insert error.");
                         }
                     }
                 }
             }
             catch (Exception ex)
             {
-                WriteWindowServiceLog(folderId, tabId, uid, Action.UploadError.ToString(), 0, string.Empty, ex.Message);
+                WriteBatchUploadLog(folderId, tabId, uid, Action.UploadError.ToString(), 0, string.Empty, ex.Message);
             }
         }
 
@@ -682,7 +682,7 @@ namespace MultiUpload.UserControls
                                 fileProcessResult = client.ProcessFile(folderId, dividerIdForFile, folderName, uid, BasePath, base64String, _newFileName, scanningInd);
                                 if (string.IsNullOrEmpty(fileProcessResult))
                                 {
-                                    WriteWindowServiceLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, "Failed to process file");
+                                    WriteBatchUploadLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, "Failed to process file");
                                 }
 
                                 if (!string.IsNullOrEmpty(fileProcessResult))
@@ -697,7 +697,7 @@ namespace MultiUpload.UserControls
                             }
                             catch (Exception ex)
                             {
-                                WriteWindowServiceLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, ex.Message);
+                                WriteBatchUploadLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, ex.Message);
                             }
                         }
 
@@ -709,7 +709,7 @@ namespace MultiUpload.UserControls
             }
             catch (Exception ex)
             {
-                WriteWindowServiceLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, ex.Message);
+                WriteBatchUploadLog(folderId, dividerIdForFile, uid, Action.UploadError.ToString(), 0, this._newFileName, ex.Message);
                 return null;
             }
             return null;
@@ -730,7 +730,7 @@ namespace MultiUpload.UserControls
         /// <param name="documentId"></param>
         /// <param name="fileName"></param>
         /// <param name="errorMsg"></param>
-        public static void WriteWindowServiceLog(int folderId, int dividerId, string uid,
+        public static void WriteBatchUploadLog(int folderId, int dividerId, string uid,
                                                     string action, int documentId = 0, string fileName = "", string errorMsg = "")
         {
             try
@@ -868,12 +868,12 @@ namespace MultiUpload.UserControls
                 }
                 catch (NotSupportedException ex)
                 {
-                    BatchUpload.WriteWindowServiceLog(0, 0, "", "CalculateFolderSize", 0, "", ex.Message);
+                    BatchUpload.WriteBatchUploadLog(0, 0, "", "CalculateFolderSize", 0, "", ex.Message);
                 }
             }
             catch (UnauthorizedAccessException ex)
             {
-                BatchUpload.WriteWindowServiceLog(0, 0, "", "CalculateFolderSize", 0, "", ex.Message);
+                BatchUpload.WriteBatchUploadLog(0, 0, "", "CalculateFolderSize", 0, "", ex.Message);
             }
 
             return folderSize;
