@@ -28,7 +28,7 @@ namespace MultiUpload.Model
                 totalFiles++;
             }
 
-            string deletedFolder = Convert.ToString(ConfigurationManager.AppSettings["DeletedWorkArea"]).Split('\\')[0];
+            string deletedFolder = ConfigurationManager.AppSettings["DeletedWorkArea"].Split('\\')[0];
             foreach (string subFolder in Directory.GetDirectories(folder))
             {
                 // skip the deleted work area

@@ -22,7 +22,7 @@ namespace MultiUpload.UserControls
         {
             get
             {
-                return Convert.ToString(ConfigurationManager.AppSettings["BatchUploadRootPath"]);
+                return ConfigurationManager.AppSettings["BatchUploadRootPath"];
             }
         }
 
@@ -30,7 +30,7 @@ namespace MultiUpload.UserControls
         {
             get
             {
-                return Convert.ToString(ConfigurationManager.AppSettings["CurrentVolume"]);
+                return ConfigurationManager.AppSettings["CurrentVolume"];
             }
         }
 
@@ -38,7 +38,7 @@ namespace MultiUpload.UserControls
         {
             get
             {
-                return Convert.ToString(ConfigurationManager.AppSettings["BatchUploadBasePath"]);
+                return ConfigurationManager.AppSettings["BatchUploadBasePath"];
             }
         }
 
@@ -46,7 +46,7 @@ namespace MultiUpload.UserControls
         {
             get
             {
-                return Convert.ToString(ConfigurationManager.AppSettings["DeletedWorkArea"]);
+                return ConfigurationManager.AppSettings["DeletedWorkArea"];
             }
         }
 

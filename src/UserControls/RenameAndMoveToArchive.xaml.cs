@@ -25,14 +25,14 @@ namespace MultiUpload.UserControls
         {
             get
             {
-                return Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["RenameArchiveRootPath"]);
+                return System.Configuration.ConfigurationManager.AppSettings["RenameArchiveRootPath"];
             }
         }
         private static string DeletedPath
         {
             get
             {
-                return Convert.ToString(System.Configuration.ConfigurationManager.AppSettings["DeletedWorkArea"]);
+                return System.Configuration.ConfigurationManager.AppSettings["DeletedWorkArea"];
             }
         }
         private int _fileCount = 1;
